@@ -10,6 +10,8 @@ public class ScriptTests
 	[InlineData("UITextChange")]
 	[InlineData("GuessNum")]
 	[InlineData("ButtonClick")]
+	[InlineData("InputText")]
+	[InlineData("BtnEvent1")]
 	public void StartShowsTheAnswer(string script)
 	{
 		Assert.Equal(new[] { "4", "3", "2", "1" }, Program.Play(script)[..4]);
