@@ -17,7 +17,7 @@ public class RandomNum : MonoBehaviour {
 	public void genRnd(int min, int max , int takeOut)
 	{
 		int count = max - min + 1;
-		int count2 = count;
+		int remaining = count;
 		int[] num = new int[count];
 		int i = 0;
 		int j = 0;
@@ -28,16 +28,16 @@ public class RandomNum : MonoBehaviour {
 		}
 		for(i=0; i<takeOut; i++)
 		{
-			int rndp = UnityEngine.Random.Range(0,count2);
+			int rndp = UnityEngine.Random.Range(0,remaining);
 			Debug.Log(rndp.ToString() +" "+num[rndp].ToString());
 
 			CNum[i] = num[rndp];
 
-			for(j=rndp; j<count2-1; j++)
+			for(j=rndp; j<remaining-1; j++)
 			{
 				num[j] = num[j+1];
 			}
-			count2--;
+			remaining--;
 		}
 	}
 
